@@ -1,0 +1,18 @@
+using System.Linq;
+using Java.Interop;
+using Xunit;
+
+// The stand-in's call log is one for the process, so the tests run one at a time.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Bindings.Tests {
+	static class JavaSide {
+		/// <summary>The last logged call of the member, which must have reached Java.</summary>
+		public static JavaCall Last (string member)
+		{
+			var call = StandIn.Calls.LastOrDefault (c => c.Member == member);
+			Assert.True (call != null, $"{member} did not reach Java");
+			return call;
+		}
+	}
+}

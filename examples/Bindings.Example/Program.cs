@@ -14,6 +14,13 @@ namespace Bindings.Example {
 			var token = Com.Belvitia.Api.Models.PaymentMethodNonceFactory.ExtractPaymentMethodToken ("{\"paymentMethodData\":{}}");
 			Console.WriteLine ($"payment method token: {token?.ToString () ?? "null (the stand-in returns no Java object)"}");
 
+			// Device data for a checkout session: a collector and a context that the app's Java side hands over.
+			var collector = Java.Lang.Object.GetObject<Com.Kount.Api.DataCollector> (StandIn.NewObject ("com/kount/api/DataCollector"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			collector.SetContext (Java.Lang.Object.GetObject<Android.Content.Context> (StandIn.NewObject ("android/content/Context"), Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			collector.SetMerchantID (600000);
+			collector.SetEnvironment (Com.Kount.Api.DataCollector.EnvironmentTest);
+			collector.CollectForSession ("session-1", null);
+
 			Console.WriteLine ("reached the Java side:");
 			foreach (var call in StandIn.Calls)
 				Console.WriteLine ($"  {call}");

@@ -9,3 +9,29 @@ namespace Org.Json {
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Java.Lang {
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed class Boolean : Object {
+		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Content {
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : Java.Lang.Object {
+		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Net {
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public class Uri : Java.Lang.Object {
+		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -120,6 +120,7 @@ namespace Android.Runtime {
 		public static void CallVoidMethod (IntPtr handle, IntPtr methodID) => Call (handle, methodID, null);
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID, JValue* args) => (bool) Call (handle, methodID, args);
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID) => (bool) Call (handle, methodID, null);
+		public static int CallIntMethod (IntPtr handle, IntPtr methodID, JValue* args) => (int) Call (handle, methodID, args);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID, JValue* args) => (IntPtr) Call (handle, methodID, args);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID) => (IntPtr) Call (handle, methodID, null);
 		public static bool CallNonvirtualBooleanMethod (IntPtr handle, IntPtr klass, IntPtr methodID, JValue* args) => (bool) Call (handle, methodID, args);
@@ -158,7 +159,7 @@ namespace Android.Runtime {
 			if (values == null)
 				return IntPtr.Zero;
 			var element = values.GetType ().GetElementType ();
-			var elements = values.Cast<object> ().Select (v => v is string s ? NewString (s) : v is IJavaObject o ? o.Handle : v).ToList ();
+			var elements = values.Cast<object> ().Select (ToJava).ToList ();
 			return StandIn.Add (new JavaRecord { ClassName = "[" + (element == typeof (byte) ? "B" : element == typeof (string) ? "Ljava/lang/String;" : "Ljava/lang/Object;"), Elements = elements });
 		}
 
@@ -178,7 +179,16 @@ namespace Android.Runtime {
 			GetArray (source, JniHandleOwnership.DoNotTransfer, destination.GetType ().GetElementType ())?.CopyTo (destination, 0);
 		}
 
+		public static void CopyArray (Array source, IntPtr destination)
+		{
+			var record = StandIn.Get (destination);
+			for (int i = 0; i < source.Length; i++)
+				record.Elements [i] = source.GetValue (i);
+		}
+
 		static readonly MethodInfo getObject = typeof (Java.Lang.Object).GetMethod (nameof (Java.Lang.Object.GetObject), new [] { typeof (IntPtr), typeof (JniHandleOwnership) });
+
+		internal static object ToJava (object value) => value is string s ? NewString (s) : value is IJavaObject o ? o.Handle : value;
 
 		internal static object FromJava (object value, Type type)
 		{
@@ -187,6 +197,39 @@ namespace Android.Runtime {
 			if (type == typeof (string))
 				return GetString (handle, JniHandleOwnership.DoNotTransfer);
 			return getObject.MakeGenericMethod (type).Invoke (null, new object [] { handle, JniHandleOwnership.DoNotTransfer });
+		}
+	}
+
+	public class JavaDictionary<K, V> : Java.Lang.Object {
+		/// <summary>A java/util/HashMap holding the entries, keys and values as Java values.</summary>
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary)
+		{
+			if (dictionary == null)
+				return IntPtr.Zero;
+			var elements = dictionary.SelectMany (e => new [] { JNIEnv.ToJava (e.Key), JNIEnv.ToJava (e.Value) }).ToList ();
+			return StandIn.Add (new JavaRecord { ClassName = "java/util/HashMap", Elements = elements });
+		}
+
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var elements = StandIn.Get (handle)?.Elements;
+			if (elements == null)
+				return null;
+			var result = new Dictionary<K, V> ();
+			for (int i = 0; i < elements.Count; i += 2)
+				result.Add ((K) JNIEnv.FromJava (elements [i], typeof (K)), (V) JNIEnv.FromJava (elements [i + 1], typeof (V)));
+			return result;
+		}
+	}
+
+	public static class InputStreamInvoker {
+		/// <summary>A Java InputStream read as a stream of the bytes that the stand-in holds for it.</summary>
+		public static System.IO.Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var bytes = StandIn.Get (handle)?.Elements?.Cast<byte> ().ToArray () ?? new byte [0];
+			return new System.IO.MemoryStream (bytes, false);
 		}
 	}
 }

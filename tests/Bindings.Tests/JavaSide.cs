@@ -1,4 +1,5 @@
 using System.Linq;
+using Android.Runtime;
 using Java.Interop;
 using Xunit;
 
@@ -13,6 +14,12 @@ namespace Bindings.Tests {
 			var call = StandIn.Calls.LastOrDefault (c => c.Member == member);
 			Assert.True (call != null, $"{member} did not reach Java");
 			return call;
+		}
+
+		/// <summary>An object of the Java class that Java hands over, wrapped as T.</summary>
+		public static T Hand<T> (string jniClass) where T : class, IJavaObject
+		{
+			return Java.Lang.Object.GetObject<T> (StandIn.NewObject (jniClass), JniHandleOwnership.DoNotTransfer);
 		}
 	}
 }

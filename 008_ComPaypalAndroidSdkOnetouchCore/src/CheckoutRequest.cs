@@ -158,7 +158,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		}
 #pragma warning restore 0169
 
-		public override string BrowserSwitchUrl {
+		public override unsafe string BrowserSwitchUrl {
 			[global::Android.Runtime.Register ("getBrowserSwitchUrl", "()Ljava/lang/String;", "GetGetBrowserSwitchUrlHandler")]
 			get {
 				const string __id = "getBrowserSwitchUrl.()Ljava/lang/String;";
@@ -187,7 +187,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		}
 #pragma warning restore 0169
 
-		public virtual string PairingId {
+		public virtual unsafe string PairingId {
 			[global::Android.Runtime.Register ("getPairingId", "()Ljava/lang/String;", "GetGetPairingIdHandler")]
 			get {
 				const string __id = "getPairingId.()Ljava/lang/String;";

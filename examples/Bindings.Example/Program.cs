@@ -21,6 +21,15 @@ namespace Bindings.Example {
 			collector.SetEnvironment (Com.Kount.Api.DataCollector.EnvironmentTest);
 			collector.CollectForSession ("session-1", null);
 
+			// A card and its 3-D Secure verification, on the fragment that the app's Java side hands over.
+			var fragment = Java.Lang.Object.GetObject<Com.Belvitia.Api.BraintreeFragment> (StandIn.NewObject ("com/belvitia/api/BraintreeFragment"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var card = new Com.Belvitia.Api.Models.CardBuilder ();
+			card.MerchantAccountId ("merchant-account");
+			var verification = new Com.Belvitia.Api.Models.ThreeDSecureRequest ();
+			verification.InvokeAmount ("10.00");
+			verification.InvokeVersionRequested (Com.Belvitia.Api.Models.ThreeDSecureRequest.Version2);
+			Com.Belvitia.Api.ThreeDSecure.PerformVerification (fragment, card, verification);
+
 			Console.WriteLine ("reached the Java side:");
 			foreach (var call in StandIn.Calls)
 				Console.WriteLine ($"  {call}");

@@ -35,3 +35,49 @@ namespace Android.Net {
 		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Java.Lang {
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed class String : Object {
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Content {
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.OS {
+	public enum ParcelableWriteFlags {
+		None = 0,
+		ReturnValue = 1,
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed class Parcel : Java.Lang.Object {
+		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object {
+		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	public interface IParcelable : IJavaObject, Java.Interop.IJavaPeerable {
+		int DescribeContents ();
+		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject, Java.Interop.IJavaPeerable {
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

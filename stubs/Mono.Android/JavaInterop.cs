@@ -174,6 +174,16 @@ namespace Java.Interop {
 		}
 	}
 
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
+	public sealed class JavaTypeParametersAttribute : Attribute {
+		public string[] TypeParameters { get; }
+
+		public JavaTypeParametersAttribute (string[] typeParameters)
+		{
+			TypeParameters = typeParameters;
+		}
+	}
+
 	public static class EventHelper {
 		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
 			where TImplementor : Java.Lang.Object, TInterface

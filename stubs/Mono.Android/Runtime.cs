@@ -188,6 +188,19 @@ namespace Android.Runtime {
 
 		static readonly MethodInfo getObject = typeof (Java.Lang.Object).GetMethod (nameof (Java.Lang.Object.GetObject), new [] { typeof (IntPtr), typeof (JniHandleOwnership) });
 
+		/// <summary>A Java collection of the class holding the items as Java values.</summary>
+		internal static IntPtr NewCollection<T> (string jniClass, IEnumerable<T> items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			return StandIn.Add (new JavaRecord { ClassName = jniClass, Elements = items.Select (i => ToJava (i)).ToList () });
+		}
+
+		internal static List<T> ReadCollection<T> (IntPtr handle)
+		{
+			return StandIn.Get (handle)?.Elements?.Select (e => (T) FromJava (e, typeof (T))).ToList ();
+		}
+
 		internal static object ToJava (object value) => value is string s ? NewString (s) : value is IJavaObject o ? o.Handle : value;
 
 		internal static object FromJava (object value, Type type)
@@ -220,6 +233,21 @@ namespace Android.Runtime {
 				result.Add ((K) JNIEnv.FromJava (elements [i], typeof (K)), (V) JNIEnv.FromJava (elements [i + 1], typeof (V)));
 			return result;
 		}
+	}
+
+	public class JavaList<T> : Java.Lang.Object {
+		public static IntPtr ToLocalJniHandle (IList<T> items) => JNIEnv.NewCollection ("java/util/ArrayList", items);
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
+	}
+
+	public class JavaCollection<T> : Java.Lang.Object {
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JNIEnv.NewCollection ("java/util/ArrayList", items);
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
+	}
+
+	public class JavaSet<T> : Java.Lang.Object {
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JNIEnv.NewCollection ("java/util/HashSet", items);
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
 	}
 
 	public static class InputStreamInvoker {

@@ -206,8 +206,11 @@ namespace Java.Interop {
 			var (declaring, connector) = FindConnector (peer.GetType (), name, signature)
 				?? throw new MissingMethodException ($"{peer.GetType ()} registers no {name}{signature}");
 			var parts = connector.Split (new [] { ':' }, 2);
-			var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declaring;
-			var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+			MethodInfo getter = null;
+			// The handler is on the named type, else on the declaring type or the nearest base
+			// that holds it (an override's [Register] names its base's handler).
+			for (var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declaring; getter == null; owner = owner.BaseType)
+				getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
 			var callback = (Delegate) getter.Invoke (null, null);
 			var values = new List<object> { IntPtr.Zero, handle };
 			values.AddRange (args.Select (Marshal));

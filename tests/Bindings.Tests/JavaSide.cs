@@ -16,6 +16,14 @@ namespace Bindings.Tests {
 			return call;
 		}
 
+		/// <summary>The last logged call of the Java method of that name, whatever its signature.</summary>
+		public static JavaCall Named (string javaName)
+		{
+			var call = StandIn.Calls.LastOrDefault (c => c.Member.StartsWith (javaName + ".("));
+			Assert.True (call != null, $"{javaName} did not reach Java");
+			return call;
+		}
+
 		/// <summary>An object of the Java class that Java hands over, wrapped as T.</summary>
 		public static T Hand<T> (string jniClass) where T : class, IJavaObject
 		{

@@ -109,7 +109,7 @@ namespace Com.Belvitia.Api.Models
                 // SetHandle must run between Start and Finish, so that the peer is registered
                 // before the Java constructor can call back into managed overrides.
                 var __o = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
-                ((global::Java.Lang.Object)this).SetHandle(__o.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__o.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
             finally
@@ -135,7 +135,7 @@ namespace Com.Belvitia.Api.Models
                 // A null parcel is passed to Java as a null reference, not rejected here.
                 __args[0] = new JniArgumentValue((@in == null) ? IntPtr.Zero : ((global::Java.Lang.Object)@in).Handle);
                 var __o = _members.InstanceMethods.StartCreateInstance("(Landroid/os/Parcel;)V", ((object)this).GetType(), __args);
-                ((global::Java.Lang.Object)this).SetHandle(__o.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__o.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Landroid/os/Parcel;)V", this, __args);
             }
             finally

@@ -656,10 +656,9 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Config {
 				if (id_getThis == IntPtr.Zero)
 					id_getThis = JNIEnv.GetMethodID (class_ref, "getThis", "()Lcom/paypal/android/sdk/onetouch/core/config/Recipe;");
 				try {
-					// The call is nonvirtual on ThresholdClass, which is the Recipe class
-					// reference, so it always runs the Java getThis that class resolves to for
-					// this handle.
-					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getThis), JniHandleOwnership.TransferLocalRef);
+					// getThis is abstract in Recipe, so the call is virtual: it runs the
+					// implementation of the Java subclass behind this handle.
+					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getThis), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 				}

@@ -151,7 +151,7 @@ namespace Com.Belvitia.Api.Dropin
         static void n_OnBackgroundClicked_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_v)
         {
             var activity = Java.Lang.Object.GetObject<DropInActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var v = Java.Lang.Object.GetObject<View>(native_v, JniHandleOwnership.DoNotTransfer);
+            var v = Java.Lang.Object.GetObject<global::Android.Views.View>(native_v, JniHandleOwnership.DoNotTransfer);
             activity.OnBackgroundClicked(v);
         }
 
@@ -161,7 +161,7 @@ namespace Com.Belvitia.Api.Dropin
         /// at runtime, not at build time.
         /// </summary>
         [Register("onBackgroundClicked", "(Landroid/view/View;)V", "GetOnBackgroundClicked_Landroid_view_View_Handler")]
-        public virtual unsafe void OnBackgroundClicked(View v)
+        public virtual unsafe void OnBackgroundClicked(global::Android.Views.View v)
         {
             try
             {
@@ -361,12 +361,12 @@ namespace Com.Belvitia.Api.Dropin
         static void n_OnVaultEditButtonClick_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_view)
         {
             var activity = Java.Lang.Object.GetObject<DropInActivity>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var view = Java.Lang.Object.GetObject<View>(native_view, JniHandleOwnership.DoNotTransfer);
+            var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_view, JniHandleOwnership.DoNotTransfer);
             activity.OnVaultEditButtonClick(view);
         }
 
         [Register("onVaultEditButtonClick", "(Landroid/view/View;)V", "GetOnVaultEditButtonClick_Landroid_view_View_Handler")]
-        public virtual unsafe void OnVaultEditButtonClick(View view)
+        public virtual unsafe void OnVaultEditButtonClick(global::Android.Views.View view)
         {
             try
             {

@@ -30,6 +30,14 @@ namespace Bindings.Example {
 			verification.InvokeVersionRequested (Com.Belvitia.Api.Models.ThreeDSecureRequest.Version2);
 			Com.Belvitia.Api.ThreeDSecure.PerformVerification (fragment, card, verification);
 
+			// The drop-in UI: a request for it and the intent that starts it.
+			var dropIn = new Com.Belvitia.Api.Dropin.DropInRequest ();
+			dropIn.ClientToken ("client-token");
+			dropIn.RequestThreeDSecureVerification (true);
+			dropIn.VaultManager (true);
+			var launch = dropIn.GetIntent (Java.Lang.Object.GetObject<Android.Content.Context> (StandIn.NewObject ("android/content/Context"), Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			Console.WriteLine ($"drop-in intent: {launch?.ToString () ?? "null (the stand-in returns no Java object)"}");
+
 			Console.WriteLine ("reached the Java side:");
 			foreach (var call in StandIn.Calls)
 				Console.WriteLine ($"  {call}");

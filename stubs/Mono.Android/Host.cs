@@ -81,3 +81,79 @@ namespace Android.OS {
 		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Android.App {
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context {
+		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace AndroidX.AppCompat.App {
+	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
+	public class AppCompatActivity : Android.App.Activity {
+		protected AppCompatActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Graphics {
+	/// <summary>Holds the namespace that the bindings import; nothing in it is called.</summary>
+	internal static class NamespaceHolder {
+	}
+}
+
+namespace Android.Util {
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
+	public interface IAttributeSet : IJavaObject, Java.Interop.IJavaPeerable {
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		public interface IOnClickListener : IJavaObject, Java.Interop.IJavaPeerable {
+			void OnClick (View v);
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public class ViewGroup : View {
+		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public class LinearLayout : Android.Views.ViewGroup {
+		protected LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
+	public class ListView : Android.Views.ViewGroup {
+		protected ListView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace AndroidX.RecyclerView.Widget {
+	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
+	public class RecyclerView : Android.Views.ViewGroup {
+		protected RecyclerView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
+		public abstract class Adapter : Java.Lang.Object {
+			protected Adapter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+			public abstract int ItemCount { get; }
+			public abstract void OnBindViewHolder (ViewHolder holder, int position);
+			public abstract ViewHolder OnCreateViewHolder (Android.Views.ViewGroup parent, int viewType);
+		}
+
+		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
+		public abstract class ViewHolder : Java.Lang.Object {
+			protected ViewHolder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+	}
+}

@@ -13,9 +13,9 @@ namespace Com.Belvitia.Api.Dropin.Interfaces
         /// <summary>
         /// Set only through the constructor, so it stays fixed after creation.
         /// </summary>
-        public View P0 { get; private set; }
+        public global::Android.Views.View P0 { get; private set; }
 
-        public PaymentUpdatedEventArgs (View p0)
+        public PaymentUpdatedEventArgs (global::Android.Views.View p0)
         {
             P0 = p0;
         }
@@ -23,9 +23,9 @@ namespace Com.Belvitia.Api.Dropin.Interfaces
 
     public class BackRequestedEventArgs : EventArgs
     {
-        public View P0 { get; private set; }
+        public global::Android.Views.View P0 { get; private set; }
 
-        public BackRequestedEventArgs (View p0)
+        public BackRequestedEventArgs (global::Android.Views.View p0)
         {
             P0 = p0;
         }

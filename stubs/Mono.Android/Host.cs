@@ -157,3 +157,153 @@ namespace AndroidX.RecyclerView.Widget {
 		}
 	}
 }
+
+namespace Java.Lang {
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public class RuntimeException : Exception {
+		protected RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed class Long : Object {
+		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.IO {
+	[Register ("java/io/Serializable", DoNotGenerateAcw = true)]
+	public interface ISerializable : IJavaObject, Java.Interop.IJavaPeerable {
+	}
+}
+
+namespace Org.Json {
+	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
+	public class JSONArray : Java.Lang.Object {
+		protected JSONArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.OS {
+	[Register ("android/os/CountDownTimer", DoNotGenerateAcw = true)]
+	public abstract class CountDownTimer : Java.Lang.Object {
+		protected CountDownTimer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/CountDownTimer", DoNotGenerateAcw = true)]
+	internal sealed class CountDownTimerInvoker : CountDownTimer {
+		public CountDownTimerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Locations {
+	[Register ("android/location/Location", DoNotGenerateAcw = true)]
+	public class Location : Java.Lang.Object {
+		protected Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Telephony {
+	/// <summary>Holds the namespace that the bindings import; nothing in it is called.</summary>
+	internal static class NamespaceHolder {
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : Android.Views.View {
+		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public class EditText : TextView {
+		protected EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
+	public class Button : TextView {
+		protected Button (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/CheckBox", DoNotGenerateAcw = true)]
+	public class CheckBox : Button {
+		protected CheckBox (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/widget/RadioButton", DoNotGenerateAcw = true)]
+	public class RadioButton : Button {
+		protected RadioButton (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Security {
+	[Register ("java/security/KeyPair", DoNotGenerateAcw = true)]
+	public sealed class KeyPair : Java.Lang.Object {
+		internal KeyPair (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/security/Provider", DoNotGenerateAcw = true)]
+	public abstract class Provider : Java.Lang.Object {
+		protected Provider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/security/SecureRandom", DoNotGenerateAcw = true)]
+	public class SecureRandom : Java.Lang.Object {
+		protected SecureRandom (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/security/PublicKey", DoNotGenerateAcw = true)]
+	public interface IPublicKey : IJavaObject, Java.Interop.IJavaPeerable {
+	}
+
+	[Register ("java/security/PrivateKey", DoNotGenerateAcw = true)]
+	public interface IPrivateKey : IJavaObject, Java.Interop.IJavaPeerable {
+	}
+}
+
+namespace Java.Security.Interfaces {
+	[Register ("java/security/interfaces/ECPublicKey", "", "Java.Security.Interfaces.IECPublicKeyInvoker")]
+	public interface IECPublicKey : Java.Security.IPublicKey {
+	}
+
+	[Register ("java/security/interfaces/ECPublicKey", DoNotGenerateAcw = true)]
+	internal sealed class IECPublicKeyInvoker : Java.Lang.Object, IECPublicKey {
+		public IECPublicKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/security/interfaces/ECPrivateKey", DoNotGenerateAcw = true)]
+	public interface IECPrivateKey : Java.Security.IPrivateKey {
+	}
+
+	[Register ("java/security/interfaces/RSAPublicKey", "", "Java.Security.Interfaces.IRSAPublicKeyInvoker")]
+	public interface IRSAPublicKey : Java.Security.IPublicKey {
+	}
+
+	[Register ("java/security/interfaces/RSAPublicKey", DoNotGenerateAcw = true)]
+	internal sealed class IRSAPublicKeyInvoker : Java.Lang.Object, IRSAPublicKey {
+		public IRSAPublicKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Security.Spec {
+	[Register ("java/security/spec/ECParameterSpec", DoNotGenerateAcw = true)]
+	public class ECParameterSpec : Java.Lang.Object {
+		protected ECParameterSpec (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Security.Cert {
+	/// <summary>Holds the namespace that the bindings import; nothing in it is called.</summary>
+	internal static class NamespaceHolder {
+	}
+}
+
+namespace Javax.Crypto {
+	[Register ("javax/crypto/SecretKey", "", "Javax.Crypto.ISecretKeyInvoker")]
+	public interface ISecretKey : IJavaObject, Java.Interop.IJavaPeerable {
+	}
+
+	[Register ("javax/crypto/SecretKey", DoNotGenerateAcw = true)]
+	internal sealed class ISecretKeyInvoker : Java.Lang.Object, ISecretKey {
+		public ISecretKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

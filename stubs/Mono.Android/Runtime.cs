@@ -62,6 +62,7 @@ namespace Android.Runtime {
 		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
 		public JValue (long value) { this.value = new JniArgumentValue (value); }
+		public JValue (IJavaObject value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
 
 	public class XAPeerMembers : JniPeerMembers {
@@ -121,6 +122,7 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID, JValue* args) => (bool) Call (handle, methodID, args);
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID) => (bool) Call (handle, methodID, null);
 		public static int CallIntMethod (IntPtr handle, IntPtr methodID, JValue* args) => (int) Call (handle, methodID, args);
+		public static int CallIntMethod (IntPtr handle, IntPtr methodID) => (int) Call (handle, methodID, null);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID, JValue* args) => (IntPtr) Call (handle, methodID, args);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID) => (IntPtr) Call (handle, methodID, null);
 		public static bool CallNonvirtualBooleanMethod (IntPtr handle, IntPtr klass, IntPtr methodID, JValue* args) => (bool) Call (handle, methodID, args);
@@ -207,8 +209,10 @@ namespace Android.Runtime {
 		{
 			if (!(value is IntPtr handle))
 				return value;
-			if (type == typeof (string))
+			if (type == typeof (string) || type == typeof (object) && StandIn.ClassOf (handle) == "java/lang/String")
 				return GetString (handle, JniHandleOwnership.DoNotTransfer);
+			if (type == typeof (object))
+				type = typeof (Java.Lang.Object);
 			return getObject.MakeGenericMethod (type).Invoke (null, new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
 	}
@@ -240,6 +244,15 @@ namespace Android.Runtime {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
 	}
 
+	public class JavaList : Java.Lang.Object {
+		public static System.Collections.IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<object> (handle);
+	}
+
+	public class JavaArray<T> : Java.Lang.Object {
+		public static IntPtr ToLocalJniHandle (IList<T> items) => items == null ? IntPtr.Zero : JNIEnv.NewArray (items.ToArray ());
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
+	}
+
 	public class JavaCollection<T> : Java.Lang.Object {
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JNIEnv.NewCollection ("java/util/ArrayList", items);
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
@@ -248,6 +261,24 @@ namespace Android.Runtime {
 	public class JavaSet<T> : Java.Lang.Object {
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JNIEnv.NewCollection ("java/util/HashSet", items);
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.ReadCollection<T> (handle);
+	}
+
+	public class JavaDictionary : Java.Lang.Object {
+		public static IntPtr ToLocalJniHandle (System.Collections.IDictionary dictionary)
+		{
+			if (dictionary == null)
+				return IntPtr.Zero;
+			var elements = new List<object> ();
+			foreach (System.Collections.DictionaryEntry e in dictionary)
+				elements.AddRange (new [] { JNIEnv.ToJava (e.Key), JNIEnv.ToJava (e.Value) });
+			return StandIn.Add (new JavaRecord { ClassName = "java/util/HashMap", Elements = elements });
+		}
+
+		public static System.Collections.IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var pairs = JavaDictionary<object, object>.FromJniHandle (handle, transfer);
+			return pairs == null ? null : new Dictionary<object, object> (pairs);
+		}
 	}
 
 	public static class InputStreamInvoker {

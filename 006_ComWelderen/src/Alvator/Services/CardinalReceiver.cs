@@ -6,6 +6,7 @@ using Android.Content;
 using Android.Graphics;
 using Com.Welderen.Alvator.Models.Response;
 using Com.Welderen.Shared.Models.Challenge;
+using Java.Interop;
 
 namespace Com.Welderen.Alvator.Services
 {

@@ -8,20 +8,6 @@ using Com.Welderen.Alvator.Models.Response;
 
 namespace Com.Welderen.Alvator.Services
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.welderen.alvator.services']/interface[@name='CardinalInitService']"
-	[global::Android.Runtime.Register ("com/welderen/alvator/services/CardinalInitService", DoNotGenerateAcw=true)]
-	public partial interface ICardinalInitService : IJavaObject
-	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.welderen.alvator.services']/interface[@name='CardinalInitService']/method[@name='onSetupCompleted' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onSetupCompleted", "(Ljava/lang/String;)V", "GetOnSetupCompleted_Ljava_lang_String_Handler:Com.Welderen.Alvator.Services.ICardinalInitServiceInvoker, AlvaTor")]
-		void OnSetupCompleted (string p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.welderen.alvator.services']/interface[@name='CardinalInitService']/method[@name='onValidated' and count(parameter)=2 and parameter[1][@type='com.welderen.alvator.models.response.ValidateResponse'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onValidated", "(Lcom/welderen/alvator/models/response/ValidateResponse;Ljava/lang/String;)V", "GetOnValidated_Lcom_welderen_alvator_models_response_ValidateResponse_Ljava_lang_String_Handler:Com.Welderen.Alvator.Services.ICardinalInitServiceInvoker, AlvaTor")]
-		void OnValidated (global::Com.Welderen.Alvator.Models.Response.ValidateResponse p0, string p1);
-
-	}
-
 	/// <summary>
 	/// This wraps Java objects that implement CardinalInitService but have no managed peer.
 	/// </summary>
@@ -187,15 +173,6 @@ namespace Com.Welderen.Alvator.Services
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.welderen.alvator.services']/interface[@name='CardinalValidateReceiver']"
-	[global::Android.Runtime.Register ("com/welderen/alvator/services/CardinalValidateReceiver", DoNotGenerateAcw=true)]
-	public partial interface ICardinalValidateReceiver : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.welderen.alvator.services']/interface[@name='CardinalValidateReceiver']/method[@name='onValidated' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.welderen.alvator.models.response.ValidateResponse'] and parameter[3][@type='java.lang.String']]"
-		[Register ("onValidated", "(Landroid/content/Context;Lcom/welderen/alvator/models/response/ValidateResponse;Ljava/lang/String;)V", "GetOnValidated_Landroid_content_Context_Lcom_welderen_alvator_models_response_ValidateResponse_Ljava_lang_String_Handler:Com.Welderen.Alvator.Services.ICardinalValidateReceiverInvoker, AlvaTor")]
-		void OnValidated (global::Android.Content.Context p0, global::Com.Welderen.Alvator.Models.Response.ValidateResponse p1, string p2);
 	}
 
 	/// <summary>

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Welderen.Shared.Utils {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.welderen.shared.utils']/class[@name='CardinalEvent']"
@@ -213,7 +214,7 @@ namespace Com.Welderen.Shared.Utils {
 				__args [1] = new JniArgumentValue (native_error);
 				// The exception is optional; null is sent as a zero handle, and the exception
 				// keeps no local reference of its own to free.
-				__args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_tag);

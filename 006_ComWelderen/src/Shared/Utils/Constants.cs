@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Welderen.Shared.Utils {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.welderen.shared.utils']/class[@name='Constants']"

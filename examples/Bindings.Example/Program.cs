@@ -38,6 +38,12 @@ namespace Bindings.Example {
 			var launch = dropIn.GetIntent (Java.Lang.Object.GetObject<Android.Content.Context> (StandIn.NewObject ("android/content/Context"), Android.Runtime.JniHandleOwnership.DoNotTransfer));
 			Console.WriteLine ($"drop-in intent: {launch?.ToString () ?? "null (the stand-in returns no Java object)"}");
 
+			// The 3-D Secure SDK, configured and started with the server's JWT.
+			var cardinal = Java.Lang.Object.GetObject<Com.Welderen.Alvator.Cardinal> (StandIn.NewObject ("com/welderen/alvator/Cardinal"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var parameters = Java.Lang.Object.GetObject<Com.Welderen.Shared.Models.Parameters.CardinalConfigurationParameters> (StandIn.NewObject ("com/welderen/shared/models/parameters/CardinalConfigurationParameters"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			cardinal.Configure (Java.Lang.Object.GetObject<Android.Content.Context> (StandIn.NewObject ("android/content/Context"), Android.Runtime.JniHandleOwnership.DoNotTransfer), parameters);
+			cardinal.Init ("server-jwt", null);
+
 			Console.WriteLine ("reached the Java side:");
 			foreach (var call in StandIn.Calls)
 				Console.WriteLine ($"  {call}");

@@ -198,6 +198,12 @@ namespace Android.Runtime {
 			return StandIn.Add (new JavaRecord { ClassName = jniClass, Elements = items.Select (i => ToJava (i)).ToList () });
 		}
 
+		/// <summary>A java/util/HashMap holding the entries, keys and values as Java values, in turn.</summary>
+		internal static IntPtr NewMap (IEnumerable<(object Key, object Value)> entries)
+		{
+			return StandIn.Add (new JavaRecord { ClassName = "java/util/HashMap", Elements = entries.SelectMany (e => new [] { ToJava (e.Key), ToJava (e.Value) }).ToList () });
+		}
+
 		internal static List<T> ReadCollection<T> (IntPtr handle)
 		{
 			return StandIn.Get (handle)?.Elements?.Select (e => (T) FromJava (e, typeof (T))).ToList ();
@@ -218,13 +224,9 @@ namespace Android.Runtime {
 	}
 
 	public class JavaDictionary<K, V> : Java.Lang.Object {
-		/// <summary>A java/util/HashMap holding the entries, keys and values as Java values.</summary>
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary)
 		{
-			if (dictionary == null)
-				return IntPtr.Zero;
-			var elements = dictionary.SelectMany (e => new [] { JNIEnv.ToJava (e.Key), JNIEnv.ToJava (e.Value) }).ToList ();
-			return StandIn.Add (new JavaRecord { ClassName = "java/util/HashMap", Elements = elements });
+			return dictionary == null ? IntPtr.Zero : JNIEnv.NewMap (dictionary.Select (e => ((object) e.Key, (object) e.Value)));
 		}
 
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -266,12 +268,7 @@ namespace Android.Runtime {
 	public class JavaDictionary : Java.Lang.Object {
 		public static IntPtr ToLocalJniHandle (System.Collections.IDictionary dictionary)
 		{
-			if (dictionary == null)
-				return IntPtr.Zero;
-			var elements = new List<object> ();
-			foreach (System.Collections.DictionaryEntry e in dictionary)
-				elements.AddRange (new [] { JNIEnv.ToJava (e.Key), JNIEnv.ToJava (e.Value) });
-			return StandIn.Add (new JavaRecord { ClassName = "java/util/HashMap", Elements = elements });
+			return dictionary == null ? IntPtr.Zero : JNIEnv.NewMap (dictionary.Keys.Cast<object> ().Select (k => (k, dictionary [k])));
 		}
 
 		public static System.Collections.IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

@@ -226,13 +226,7 @@ namespace Java.Interop {
 
 		static object Marshal (object arg)
 		{
-			switch (arg) {
-			case null: return IntPtr.Zero;
-			case string s: return JNIEnv.NewString (s);
-			case IJavaObject o: return o.Handle;
-			case Array a: return JNIEnv.NewArray (a);
-			default: return arg;
-			}
+			return arg == null ? IntPtr.Zero : arg is Array a ? JNIEnv.NewArray (a) : JNIEnv.ToJava (arg);
 		}
 
 		static (Type, string)? FindConnector (Type type, string name, string signature)

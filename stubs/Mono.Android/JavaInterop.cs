@@ -15,17 +15,14 @@ namespace Java.Interop {
 		Invalid,
 		Local,
 		Global,
-		WeakGlobal,
 	}
 
 	public struct JniObjectReference {
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
 		{
 			Handle = handle;
-			Type = type;
 		}
 	}
 
@@ -42,24 +39,16 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 	}
 
 	public sealed class JniType {
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 
 		internal JniType (string name)
 		{
-			Name = name;
 			PeerReference = new JniObjectReference (StandIn.ClassHandle (name), JniObjectReferenceType.Global);
 		}
 	}

@@ -13,8 +13,8 @@ namespace Android.Runtime {
 		| AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Enum, AllowMultiple = false, Inherited = false)]
 	public sealed class RegisterAttribute : Attribute {
 		public string Name { get; }
-		public string Signature { get; set; }
-		public string Connector { get; set; }
+		public string Signature { get; }
+		public string Connector { get; }
 		public bool DoNotGenerateAcw { get; set; }
 
 		public RegisterAttribute (string name)
@@ -47,7 +47,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable {
@@ -59,9 +58,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal JniArgumentValue value;
 
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
-		public JValue (long value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
 
@@ -120,13 +117,11 @@ namespace Android.Runtime {
 		public static void CallVoidMethod (IntPtr handle, IntPtr methodID, JValue* args) => Call (handle, methodID, args);
 		public static void CallVoidMethod (IntPtr handle, IntPtr methodID) => Call (handle, methodID, null);
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID, JValue* args) => (bool) Call (handle, methodID, args);
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodID) => (bool) Call (handle, methodID, null);
 		public static int CallIntMethod (IntPtr handle, IntPtr methodID, JValue* args) => (int) Call (handle, methodID, args);
 		public static int CallIntMethod (IntPtr handle, IntPtr methodID) => (int) Call (handle, methodID, null);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID, JValue* args) => (IntPtr) Call (handle, methodID, args);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodID) => (IntPtr) Call (handle, methodID, null);
 		public static bool CallNonvirtualBooleanMethod (IntPtr handle, IntPtr klass, IntPtr methodID, JValue* args) => (bool) Call (handle, methodID, args);
-		public static bool CallNonvirtualBooleanMethod (IntPtr handle, IntPtr klass, IntPtr methodID) => (bool) Call (handle, methodID, null);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr handle, IntPtr klass, IntPtr methodID, JValue* args) => (IntPtr) Call (handle, methodID, args);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr handle, IntPtr klass, IntPtr methodID) => (IntPtr) Call (handle, methodID, null);
 		public static bool CallStaticBooleanMethod (IntPtr klass, IntPtr methodID, JValue* args) => (bool) Call (IntPtr.Zero, methodID, args);

@@ -10,7 +10,7 @@ namespace Java.Interop {
 
 	/// <summary>A Java object as the stand-in holds it: its class, its fields and, for strings,
 	/// arrays and collections, its value.</summary>
-	public sealed class JavaRecord {
+	internal sealed class JavaRecord {
 		public string ClassName;
 		public readonly Dictionary<string, object> Fields = new Dictionary<string, object> ();
 		public string StringValue;
@@ -58,7 +58,7 @@ namespace Java.Interop {
 			}
 		}
 
-		public static JavaRecord Get (IntPtr handle)
+		internal static JavaRecord Get (IntPtr handle)
 		{
 			lock (gate)
 				return objects.TryGetValue (handle, out var r) ? r : null;

@@ -34,6 +34,9 @@ namespace Bindings.Tests {
 			var request = new DropInRequest ();
 			var threeDSecure = new ThreeDSecureRequest ();
 			request.ClientToken ("client-token");
+#pragma warning disable 0618 // the amount is deprecated, and still reaches Java
+			request.Amount ("10.00");
+#pragma warning restore 0618
 			request.RequestThreeDSecureVerification (true);
 			request.InvokeThreeDSecureRequest (threeDSecure);
 			request.DisablePayPal ();
@@ -42,6 +45,7 @@ namespace Bindings.Tests {
 			Assert.Null (request.GetIntent (context));
 
 			Assert.Equal (new object [] { "client-token" }, JavaSide.Named ("clientToken").Args);
+			Assert.Equal (new object [] { "10.00" }, JavaSide.Named ("amount").Args);
 			Assert.Equal (new object [] { true }, JavaSide.Named ("requestThreeDSecureVerification").Args);
 			Assert.Equal (new object [] { threeDSecure.Handle }, JavaSide.Named ("threeDSecureRequest").Args);
 			Assert.Equal (request.Handle, JavaSide.Named ("disablePayPal").Receiver);
@@ -87,6 +91,8 @@ namespace Bindings.Tests {
 			StandIn.CallNative (entry.Handle, "onCancel", "(I)V", 1);
 			StandIn.CallNative (entry.Handle, "onPaymentMethodNonceCreated", "(Lcom/belvitia/api/models/PaymentMethodNonce;)V", nonce);
 			Assert.Equal (new object [] { 1, checkout.Heard [2] }, entry.Heard);
+			StandIn.CallNative (entry.Handle, "onError", "(Ljava/lang/Exception;)V", error);
+			Assert.Equal ((entry.Handle, error), (JavaSide.Named ("onError").Receiver, JavaSide.Named ("onError").Args [0]));
 			Assert.Equal ("com/belvitia/api/dropin/AddCardActivity", JavaSide.Last ("<init>.()V").Class);
 		}
 

@@ -256,6 +256,9 @@ namespace Bindings.Tests {
 			Assert.Equal (visa.Handle, JavaSide.Named ("getUserData").Receiver);
 			Assert.Null (visa.TypeLabel);
 			Assert.Equal (visa.Handle, JavaSide.Named ("getTypeLabel").Receiver);
+			var created = new VisaCheckoutNonce ();
+			Assert.NotEqual (IntPtr.Zero, created.Handle);
+			Assert.Equal (created.Handle, JavaSide.Last ("<init>.()V").Receiver);
 		}
 
 		[Fact]

@@ -28,7 +28,9 @@ namespace Bindings.Example {
 			var verification = new Com.Belvitia.Api.Models.ThreeDSecureRequest ();
 			verification.InvokeAmount ("10.00");
 			verification.InvokeVersionRequested (Com.Belvitia.Api.Models.ThreeDSecureRequest.Version2);
+#pragma warning disable 0618 // the card overload is deprecated, and still reaches Java
 			Com.Belvitia.Api.ThreeDSecure.PerformVerification (fragment, card, verification);
+#pragma warning restore 0618
 
 			// The drop-in UI: a request for it and the intent that starts it.
 			var dropIn = new Com.Belvitia.Api.Dropin.DropInRequest ();

@@ -152,7 +152,9 @@ namespace Bindings.Tests {
 
 			ThreeDSecure.ContinuePerformVerification (fragment, request, listener.Lookup);
 			Assert.Equal (new object [] { fragment.Handle, request.Handle, lookup }, JavaSide.Named ("continuePerformVerification").Args);
+#pragma warning disable 0618 // the card overload is deprecated, and still reaches Java
 			ThreeDSecure.PerformVerification (fragment, new CardBuilder (), request);
+#pragma warning restore 0618
 			ThreeDSecure.InitializeChallengeWithLookupResponse (fragment, request, "{}");
 			Assert.Equal (new object [] { fragment.Handle, request.Handle, "{}" }, JavaSide.Named ("initializeChallengeWithLookupResponse").Args);
 		}

@@ -9,7 +9,7 @@ using Lib.Android.Paypal.Com.Magnessdk.Network.Httpclient;
 using Xunit;
 
 namespace Bindings.Tests {
-	public class MagnesTests {
+	public class RiskSdkTests {
 		const string Builder = "lib/android/paypal/com/magnessdk/MagnesSettings$Builder";
 
 		class Client : Java.Lang.Object, IMagnesNetworking {

@@ -13,7 +13,7 @@ using Java.Interop;
 using Xunit;
 
 namespace Bindings.Tests {
-	public class OneTouchTests {
+	public class CheckoutCoreTests {
 		static Context Context () => JavaSide.Hand<Context> ("android/content/Context");
 
 		class FixedUrlRequest : CheckoutRequest {

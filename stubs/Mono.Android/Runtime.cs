@@ -180,7 +180,7 @@ namespace Android.Runtime {
 		{
 			var record = StandIn.Get (destination);
 			for (int i = 0; i < source.Length; i++)
-				record.Elements [i] = source.GetValue (i);
+				record.Elements [i] = ToJava (source.GetValue (i));
 		}
 
 		static readonly MethodInfo getObject = typeof (Java.Lang.Object).GetMethod (nameof (Java.Lang.Object.GetObject), new [] { typeof (IntPtr), typeof (JniHandleOwnership) });

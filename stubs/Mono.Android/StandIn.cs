@@ -214,14 +214,9 @@ namespace Java.Interop {
 			var callback = (Delegate) getter.Invoke (null, null);
 			var values = new List<object> { IntPtr.Zero, handle };
 			values.AddRange (args.Select (Marshal));
-			try {
-				var result = callback.DynamicInvoke (values.ToArray ());
-				Parameters (signature, out var ret);
-				return ret == "Ljava/lang/String;" ? JNIEnv.GetString ((IntPtr) result, JniHandleOwnership.DoNotTransfer) : result;
-			} catch (TargetInvocationException e) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			var result = Unwrapped (() => callback.DynamicInvoke (values.ToArray ()));
+			Parameters (signature, out var ret);
+			return ret == "Ljava/lang/String;" ? JNIEnv.GetString ((IntPtr) result, JniHandleOwnership.DoNotTransfer) : result;
 		}
 
 		static object Marshal (object arg)
@@ -253,9 +248,15 @@ namespace Java.Interop {
 				return null;
 			if (Peer (handle) is T peer)
 				return peer;
+			return (T) Unwrapped (() => Activator.CreateInstance (WrapperType (typeof (T), handle), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+				null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null));
+		}
+
+		/// <summary>Runs a reflected call and lets the exception it threw surface as itself.</summary>
+		static object Unwrapped (Func<object> call)
+		{
 			try {
-				return (T) Activator.CreateInstance (WrapperType (typeof (T), handle), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-					null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+				return call ();
 			} catch (TargetInvocationException e) {
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				throw;
